@@ -11,6 +11,8 @@ using System.IO.IsolatedStorage;
 using System.Windows.Controls.Primitives;
 using Microsoft.Phone.Shell;
 using System.Windows.Resources;
+using System.Windows.Media.Imaging;
+using System.Windows.Threading;
 
 namespace Little_World
 {
@@ -21,8 +23,26 @@ namespace Little_World
         string source;
         string square42;
         private bool unlimitedMoney;
-        private static bool hasSeenIntro;
         bool newworld;
+        string square1 = "Grass", square2 = "Grass", square3 = "Grass", square4 = "Grass", square5 = "Grass", square6 = "Grass", square7 = "Grass", square8 = "Grass", square9 = "Grass";
+        string square10 = "Grass", square11 = "Grass", square12 = "Grass", square13 = "Grass", square14 = "Grass", square15 = "Grass", square16 = "Grass", square17 = "Grass", square18 = "Grass";
+        string square19 = "Grass", square20 = "Grass", square21 = "Grass", square22 = "Grass", square23 = "Grass", square24 = "Grass", square25 = "Grass", square26 = "Grass", square27 = "Grass";
+        string square28 = "Grass", square29 = "Grass", square30 = "Grass", square31 = "Grass", square32 = "Grass", square33 = "Grass", square34 = "Grass", square35 = "Grass", square36 = "Grass";
+        string square37 = "Grass", square38 = "Grass", square39 = "Grass", square40 = "Grass", square41 = "Grass", square43 = "Grass", square44 = "Grass", square45 = "Grass";
+        string square46 = "Grass", square47 = "Grass", square48 = "Grass", square49 = "Grass", square50 = "Grass", square51 = "Grass", square52 = "Grass", square53 = "Grass", square54 = "Grass";
+        string square55 = "Grass", square56 = "Grass", square57 = "Grass", square58 = "Grass", square59 = "Grass", square60 = "Grass", square61 = "Grass", square62 = "Grass", square63 = "Grass";
+        string square64 = "Grass", square65 = "Grass", square66 = "Grass", square67 = "Grass", square68 = "Grass", square69 = "Grass", square70 = "Grass", square71 = "Grass", square72 = "Grass";
+        string square73 = "Grass", square74 = "Grass", square75 = "Grass", square76 = "Grass", square77 = "Grass", square78 = "Grass", square79 = "Grass", square80 = "Grass", square81 = "Grass";
+        string square82 = "Grass", square83 = "Grass", square84 = "Grass", square85 = "Grass", square86 = "Grass", square87 = "Grass", square88 = "Grass", square89 = "Grass", square90 = "Grass";
+        string square91 = "Grass", square92 = "Grass", square93 = "Grass", square94 = "Grass", square95 = "Grass", square96 = "Grass", square97 = "Grass", square98 = "Grass", square99 = "Grass";
+        string square100 = "Grass", square101 = "Grass", square102 = "Grass", square103 = "Grass", square104 = "Grass", square105 = "Grass", square106 = "Grass", square107 = "Grass", square108 = "Grass";
+        string square109 = "Grass", square110 = "Grass", square111 = "Grass", square112 = "Grass", square113 = "Grass", square114 = "Grass", square115 = "Grass", square116 = "Grass", square117 = "Grass";
+        string square118 = "Grass", square119 = "Grass", square120 = "Grass", square121 = "Grass", square122 = "Grass", square123 = "Grass", square124 = "Grass", square125 = "Grass", square126 = "Grass";
+        string p1top, p1left, totall;
+        int p1topi, p1lefti, left, top, total;
+        string person1_buildingtype, person2_buildingtype, person3_buildingtype, person4_buildingtype, person5_buildingtype;
+        BitmapImage bi;
+        DispatcherTimer person1BrainTimer;
         #endregion
         #region NewUser methods
 

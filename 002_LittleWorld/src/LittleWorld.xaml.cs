@@ -5,6 +5,8 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;
+using System;
+using System.Windows.Threading;
 
 namespace Little_World
 {
@@ -15,5 +17,17 @@ namespace Little_World
         /// page.
         /// </summary>
         private static bool hasSeenIntro = false;
+
+        public LittleWorld()
+        {
+            InitializeComponent();
+            IsolatedStorageSettings.ApplicationSettings.TryGetValue<bool>("UserHasUnlimitedMoney", out unlimitedMoney);
+            person1BrainTimer = new DispatcherTimer();
+            person1BrainTimer.Interval = TimeSpan.FromSeconds(1);
+            person1BrainTimer.Tick += person1BrainTimer_Tick;
+            person1BrainTimer.Start();
+            textBlock4.Loaded += textBlock4_Loaded_1;
+            StopTheCrashesAlreadyExclamationPoint();
+        }
     }
 }

@@ -48,7 +48,7 @@ namespace Little_World
 
         private void image3_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            NavigationService.Navigate(new Uri("/Other2.xaml", UriKind.Relative));
+            NavigationService.Navigate(new Uri("/Other3.xaml", UriKind.Relative));
         }
     }
 }

@@ -43,6 +43,16 @@ namespace Microsoft.Phone.Controls
 
         internal void RaiseNavigationFailed(NavigationFailedEventArgs e) => NavigationFailed?.Invoke(this, e);
     }
+
+    // The Windows Phone toolkit's controls.
+    public class WrapPanel : Panel
+    {
+    }
+
+    public class PerformanceProgressBar : Control
+    {
+        public bool IsIndeterminate { get; set; }
+    }
 }
 
 namespace Microsoft.Phone.Shell
@@ -117,5 +127,13 @@ namespace Microsoft.Phone.Tasks
         public string URL { get; set; }
 
         public void Show() => Handset.Current.Launch("browser", "URL", URL);
+    }
+}
+
+// A namespace the apps only name in a using line; it holds one of its real types so that the line compiles.
+namespace Microsoft.Phone.Notification
+{
+    public class HttpNotificationChannel
+    {
     }
 }
