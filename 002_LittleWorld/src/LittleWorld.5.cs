@@ -369,12 +369,11 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        // Persons 3 to 5 store their square counts under keys starting with
-                        // lower-case "person". These differ from "Person1SquareCount" and
-                        // "Person2SquareCount", so readers must use this exact spelling.
-                        scsetting.TryGetValue("person3SquareCount", out sqcount1);
+                        // Persons 3 to 5 store their square counts under "Person" + number +
+                        // "SquareCount", the key PersonEditor reads and ClearData resets.
+                        scsetting.TryGetValue("Person3SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person3SquareCount"] = sqcount1;
+                        scsetting["Person3SquareCount"] = sqcount1;
                         scsetting.Save();
                         person3_GetCurrentSquare();
                     }
@@ -384,9 +383,9 @@ namespace Little_World
                         thirdperson = "Stay";
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person3SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person3SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person3SquareCount"] = sqcount1;
+                        scsetting["Person3SquareCount"] = sqcount1;
                         scsetting.Save();
                         person3_GetCurrentSquare();
                     }
@@ -397,9 +396,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person3SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person3SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person3SquareCount"] = sqcount1;
+                        scsetting["Person3SquareCount"] = sqcount1;
                         scsetting.Save();
                         person3_GetCurrentSquare();
                     }
@@ -410,9 +409,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person3SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person3SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person3SquareCount"] = sqcount1;
+                        scsetting["Person3SquareCount"] = sqcount1;
                         scsetting.Save();
                         person3_GetCurrentSquare();
                     }
@@ -495,11 +494,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        // The key uses lower-case "person4", matching persons 3 and 5 but not
-                        // persons 1 and 2.
-                        scsetting.TryGetValue("person4SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person4SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person4SquareCount"] = sqcount1;
+                        scsetting["Person4SquareCount"] = sqcount1;
                         scsetting.Save();
                         person4_GetCurrentSquare();
                     }
@@ -510,9 +507,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person4SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person4SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person4SquareCount"] = sqcount1;
+                        scsetting["Person4SquareCount"] = sqcount1;
                         scsetting.Save();
                         person4_GetCurrentSquare();
                     }
@@ -523,9 +520,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person4SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person4SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person4SquareCount"] = sqcount1;
+                        scsetting["Person4SquareCount"] = sqcount1;
                         scsetting.Save();
                         person4_GetCurrentSquare();
                     }
@@ -536,9 +533,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person4SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person4SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person4SquareCount"] = sqcount1;
+                        scsetting["Person4SquareCount"] = sqcount1;
                         scsetting.Save();
                         person4_GetCurrentSquare();
                     }
@@ -622,10 +619,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        // The key uses lower-case "person5", matching persons 3 and 4.
-                        scsetting.TryGetValue("person5SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person5SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person5SquareCount"] = sqcount1;
+                        scsetting["Person5SquareCount"] = sqcount1;
                         scsetting.Save();
                         person5_GetCurrentSquare();
                     }
@@ -637,9 +633,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person5SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person5SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person5SquareCount"] = sqcount1;
+                        scsetting["Person5SquareCount"] = sqcount1;
                         scsetting.Save();
                         person5_GetCurrentSquare();
                     }
@@ -650,9 +646,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person5SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person5SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person5SquareCount"] = sqcount1;
+                        scsetting["Person5SquareCount"] = sqcount1;
                         scsetting.Save();
                         person5_GetCurrentSquare();
                     }
@@ -663,9 +659,9 @@ namespace Little_World
 
                         IsolatedStorageSettings scsetting = IsolatedStorageSettings.ApplicationSettings;
                         int sqcount1 = 0;
-                        scsetting.TryGetValue("person5SquareCount", out sqcount1);
+                        scsetting.TryGetValue("Person5SquareCount", out sqcount1);
                         sqcount1 = sqcount1 + 1;
-                        scsetting["person5SquareCount"] = sqcount1;
+                        scsetting["Person5SquareCount"] = sqcount1;
                         scsetting.Save();
                         person5_GetCurrentSquare();
                     }

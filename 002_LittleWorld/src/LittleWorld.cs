@@ -6126,19 +6126,21 @@ namespace Little_World
             {
                 person1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/HouseP.png"));
 
-                personDoSomething(1, "Road");
+                personDoSomething(1, "House");
             }
 
             if (person1_buildingtype == "Tree")
             {
                 person1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/TreeP.png"));
+
+                personDoSomething(1, "Tree");
             }
 
             if (person1_buildingtype == "Hill")
             {
                 person1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/HillP.png"));
 
-                personDoSomething(1, "Road");
+                personDoSomething(1, "Hill");
             }
 
             if (person1_buildingtype == "Café")

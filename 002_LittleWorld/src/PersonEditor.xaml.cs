@@ -273,7 +273,7 @@ namespace Little_World
 
             userSettings = IsolatedStorageSettings.ApplicationSettings;
             long Health = 0;
-            userSettings.TryGetValue("Person" + personNum.ToString() + "Health", out Health);
+            userSettings.TryGetValue("Person" + personNum.ToString() + "Hunger", out Health);
             slider1.Value = Health;
 
             userSettings = IsolatedStorageSettings.ApplicationSettings;
@@ -285,11 +285,6 @@ namespace Little_World
             long Awesomness = 0;
             userSettings.TryGetValue("Person" + personNum.ToString() + "Awesomeness", out Awesomness);
             textBlock8.Text = Awesomness.ToString(); 
-
-            userSettings = IsolatedStorageSettings.ApplicationSettings;
-            long Happy = 0;
-            userSettings.TryGetValue("Person" + personNum.ToString() + "Happiness", out Happy);
-            textBlock8.Text = Happy.ToString();
 
             // If reading the name throws, the title keeps its current text, and the stored name is
             // replaced with "person N" and saved.

@@ -158,7 +158,7 @@ namespace StandIn
                 {
                     object value = named.Value.GetType().GetProperty(shown)?.GetValue(named.Value);
                     if (value is System.Windows.Media.Imaging.BitmapImage image)
-                        value = image.UriSource;
+                        value = image.UriSource ?? (object)("(picture of " + image.Stream?.Length + " bytes)");
                     if (value != null && !(value is double size && double.IsNaN(size)) && !(value is Thickness margin && margin.Equals(default(Thickness))))
                         text.Write(" " + shown + "=" + value);
                 }
