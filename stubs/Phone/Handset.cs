@@ -137,7 +137,7 @@ namespace StandIn
             if (Frame.Pages.Count > 1)
             {
                 Frame.Pages.RemoveAt(Frame.Pages.Count - 1);
-                Arrive(Page, null);
+                Arrive(Page);
                 Navigate();
                 return;
             }
@@ -215,7 +215,7 @@ namespace StandIn
 
         private void Crash(Exception exception)
         {
-            if (App == null || !App.RaiseUnhandledException(exception))
+            if (App == null || !App.RaiseUnhandledException())
                 End("the app ended on an unhandled " + exception.GetType().Name + ": " + exception.Message);
         }
 
@@ -242,7 +242,7 @@ namespace StandIn
                 }
                 catch (InvalidOperationException missing)
                 {
-                    var failed = new NavigationFailedEventArgs(target, missing);
+                    var failed = new NavigationFailedEventArgs();
                     Guard(() => Frame.RaiseNavigationFailed(failed));
                     if (!failed.Handled)
                         Guard(() => throw missing);
@@ -251,16 +251,16 @@ namespace StandIn
                     continue;
                 page.NavigationService = new NavigationService(Frame);
                 Frame.Pages.Add(page);
-                Arrive(page, target);
+                Arrive(page);
             }
             navigating = false;
         }
 
         // The page comes on show: Navigated, then Loaded on its elements, parent before children.
-        private void Arrive(PhoneApplicationPage page, Uri target)
+        private void Arrive(PhoneApplicationPage page)
         {
             Frame.Content = page;
-            Guard(() => Frame.RaiseNavigated(new NavigationEventArgs(page, target)));
+            Guard(() => Frame.RaiseNavigated(new NavigationEventArgs()));
             output.WriteLine("page " + page.GetType().Name);
             foreach (FrameworkElement element in page.Tree)
                 Guard(element.RaiseLoaded);

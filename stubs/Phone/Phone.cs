@@ -51,7 +51,6 @@ namespace Microsoft.Phone.Controls
 
     public class PerformanceProgressBar : Control
     {
-        public bool IsIndeterminate { get; set; }
     }
 }
 

@@ -38,9 +38,9 @@ namespace System.Windows
             return stream == null ? null : new StreamResourceInfo(stream);
         }
 
-        internal bool RaiseUnhandledException(Exception exception)
+        internal bool RaiseUnhandledException()
         {
-            var args = new ApplicationUnhandledExceptionEventArgs(exception, false);
+            var args = new ApplicationUnhandledExceptionEventArgs();
             UnhandledException?.Invoke(this, args);
             return args.Handled;
         }
@@ -48,14 +48,6 @@ namespace System.Windows
 
     public class ApplicationUnhandledExceptionEventArgs : EventArgs
     {
-        public ApplicationUnhandledExceptionEventArgs(Exception ex, bool handled)
-        {
-            ExceptionObject = ex;
-            Handled = handled;
-        }
-
-        public Exception ExceptionObject { get; set; }
-
         public bool Handled { get; set; }
     }
 

@@ -128,11 +128,8 @@ namespace StandIn
 
         private static object Convert(string value, Type type)
         {
-            type = Nullable.GetUnderlyingType(type) ?? type;
             if (type == typeof(double))
                 return value == "Auto" ? double.NaN : double.Parse(value, CultureInfo.InvariantCulture);
-            if (type == typeof(bool))
-                return bool.Parse(value);
             if (type == typeof(Uri))
                 return new Uri(value, UriKind.RelativeOrAbsolute);
             if (type == typeof(ImageSource))
