@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.IO;
 using System.IO.IsolatedStorage;
+using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
@@ -83,6 +84,19 @@ namespace Tests
             Assert.Equal("/Images/House.png", Source(phone, "image100"));
             Assert.Equal("House", Settings["squares100"]);
             Assert.Equal(money - 15000, Money(phone), 6);
+
+            // A finger sliding over squares 41 to 43 without lifting places nothing; a tap does.
+            foreach (string name in new[] { "image41", "image42", "image43" })
+            {
+                var square = phone.Find<Image>(name);
+                var enter = (System.Windows.Input.MouseEventHandler)typeof(UIElement).GetField("MouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(square);
+                enter?.Invoke(square, new System.Windows.Input.MouseEventArgs());
+                Assert.Equal("/Images/Grass.png", Source(phone, name));
+            }
+            Assert.Equal(money - 15000, Money(phone), 6);
+            phone.Tap("image41");
+            Assert.Equal("House", Settings["squares41"]);
+            Assert.Equal(money - 25000, Money(phone), 6);
         }
 
         [Fact]

@@ -135,6 +135,16 @@ namespace Tests
         }
 
         [Fact]
+        public void AStoredCrashFlagEndsTheAppBeforeAWorldIsBuiltOrSaved()
+        {
+            var phone = Start();
+            Settings["CrashApp"] = true;
+            phone.Tap("image2", "radioButton2", "button1");
+            Assert.True(phone.Handset.Ended);
+            Assert.False(Settings.TryGetValue("SavedGame", out bool _));
+        }
+
+        [Fact]
         public void InstructionsPageThroughWithNextAndBack()
         {
             var phone = Start();

@@ -232,10 +232,10 @@ namespace Little_World
                 settings.TryGetValue<bool>("CrashApp", out CrashApp);
                 if (CrashApp == true)
                 {
-                    // Navigate only queues the page change. This method keeps running after it, so
-                    // the rest of the world setup still executes unless the navigation interrupts
-                    // it.
+                    // Navigate only queues the page change, so the method stops here: the world is
+                    // neither rebuilt nor saved, and no later navigation overrides this one.
                     NavigationService.Navigate(new Uri("/CrashApp.xaml", UriKind.Relative));
+                    return;
                 }
             #endregion
 

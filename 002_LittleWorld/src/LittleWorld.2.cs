@@ -306,190 +306,184 @@ namespace Little_World
         {
 
             Dictionary<string, string> theirSquare = new Dictionary<string, string>();
+            // Every square keeps its kind except the one asked for, which takes the picked item.
             theirSquare["square" + squarenum.ToString()] = textBlock2.Text;
-            square1 = theirSquare["square1" + squarenum.ToString()];
-            square2 = theirSquare["square2" + squarenum.ToString()];
-            square3 = theirSquare["square3" + squarenum.ToString()];
-            square4 = theirSquare["square4" + squarenum.ToString()];
-            square5 = theirSquare["square5" + squarenum.ToString()];
-            square6 = theirSquare["square6" + squarenum.ToString()];
-            square7 = theirSquare["square7" + squarenum.ToString()];
-            square8 = theirSquare["square8" + squarenum.ToString()];
-            square9 = theirSquare["square9" + squarenum.ToString()];
-            square10 = theirSquare["square10" + squarenum.ToString()];
-            square11 = theirSquare["square11" + squarenum.ToString()];
-            square12 = theirSquare["square12" + squarenum.ToString()];
-            square13 = theirSquare["square13" + squarenum.ToString()];
-            square14 = theirSquare["square14" + squarenum.ToString()];
-            square15 = theirSquare["square15" + squarenum.ToString()];
-            square16 = theirSquare["square16" + squarenum.ToString()];
-            square17 = theirSquare["square17" + squarenum.ToString()];
-            square18 = theirSquare["square18" + squarenum.ToString()];
-            square19 = theirSquare["square19" + squarenum.ToString()];
-            square20 = theirSquare["square20" + squarenum.ToString()];
-            square21 = theirSquare["square21" + squarenum.ToString()];
-            square22 = theirSquare["square22" + squarenum.ToString()];
-            square23 = theirSquare["square23" + squarenum.ToString()];
-            square24 = theirSquare["square24" + squarenum.ToString()];
-            square25 = theirSquare["square25" + squarenum.ToString()];
-            square26 = theirSquare["square26" + squarenum.ToString()];
-            square27 = theirSquare["square27" + squarenum.ToString()];
-            square28 = theirSquare["square28" + squarenum.ToString()];
-            square29 = theirSquare["square29" + squarenum.ToString()];
-            square30 = theirSquare["square30" + squarenum.ToString()];
-            square31 = theirSquare["square31" + squarenum.ToString()];
-            square32 = theirSquare["square32" + squarenum.ToString()];
-            square33 = theirSquare["square33" + squarenum.ToString()];
-            square34 = theirSquare["square34" + squarenum.ToString()];
-            square35 = theirSquare["square35" + squarenum.ToString()];
-            square36 = theirSquare["square36" + squarenum.ToString()];
-            square37 = theirSquare["square37" + squarenum.ToString()];
-            square38 = theirSquare["square38" + squarenum.ToString()];
-            square39 = theirSquare["square39" + squarenum.ToString()];
-            square40 = theirSquare["square40" + squarenum.ToString()];
-            square41 = theirSquare["square41" + squarenum.ToString()];
-            square42 = theirSquare["square42" + squarenum.ToString()];
-            square43 = theirSquare["square43" + squarenum.ToString()];
-            square44 = theirSquare["square44" + squarenum.ToString()];
-            square45 = theirSquare["square45" + squarenum.ToString()];
-            square46 = theirSquare["square46" + squarenum.ToString()];
-            square47 = theirSquare["square47" + squarenum.ToString()];
-            square48 = theirSquare["square48" + squarenum.ToString()];
-            square49 = theirSquare["square49" + squarenum.ToString()];
-            square50 = theirSquare["square50" + squarenum.ToString()];
-            square51 = theirSquare["square51" + squarenum.ToString()];
-            square52 = theirSquare["square52" + squarenum.ToString()];
-            square53 = theirSquare["square53" + squarenum.ToString()];
-            square54 = theirSquare["square54" + squarenum.ToString()];
-            square55 = theirSquare["square55" + squarenum.ToString()];
-            square56 = theirSquare["square56" + squarenum.ToString()];
-            square57 = theirSquare["square57" + squarenum.ToString()];
-            square58 = theirSquare["square58" + squarenum.ToString()];
-            square59 = theirSquare["square59" + squarenum.ToString()];
-            square60 = theirSquare["square60" + squarenum.ToString()];
-            square61 = theirSquare["square61" + squarenum.ToString()];
-            square62 = theirSquare["square62" + squarenum.ToString()];
-            square63 = theirSquare["square63" + squarenum.ToString()];
-            square64 = theirSquare["square64" + squarenum.ToString()];
-            square65 = theirSquare["square65" + squarenum.ToString()];
-            square66 = theirSquare["square66" + squarenum.ToString()];
-            square67 = theirSquare["square67" + squarenum.ToString()];
-            square68 = theirSquare["square68" + squarenum.ToString()];
-            square69 = theirSquare["square69" + squarenum.ToString()];
-            square70 = theirSquare["square70" + squarenum.ToString()];
-            square71 = theirSquare["square71" + squarenum.ToString()];
-            square72 = theirSquare["square72" + squarenum.ToString()];
-            square73 = theirSquare["square73" + squarenum.ToString()];
-            square74 = theirSquare["square74" + squarenum.ToString()];
-            square75 = theirSquare["square75" + squarenum.ToString()];
-            square76 = theirSquare["square76" + squarenum.ToString()];
-            square77 = theirSquare["square77" + squarenum.ToString()];
-            square78 = theirSquare["square78" + squarenum.ToString()];
-            square79 = theirSquare["square79" + squarenum.ToString()];
-            square80 = theirSquare["square80" + squarenum.ToString()];
-            square81 = theirSquare["square81" + squarenum.ToString()];
-            square82 = theirSquare["square82" + squarenum.ToString()];
-            square83 = theirSquare["square83" + squarenum.ToString()];
-            square84 = theirSquare["square84" + squarenum.ToString()];
-            square85 = theirSquare["square85" + squarenum.ToString()];
-            square86 = theirSquare["square86" + squarenum.ToString()];
-            square87 = theirSquare["square87" + squarenum.ToString()];
-            square88 = theirSquare["square88" + squarenum.ToString()];
-            square89 = theirSquare["square89" + squarenum.ToString()];
-            square90 = theirSquare["square90" + squarenum.ToString()];
-            square91 = theirSquare["square91" + squarenum.ToString()];
-            square92 = theirSquare["square92" + squarenum.ToString()];
-            square93 = theirSquare["square93" + squarenum.ToString()];
-            square94 = theirSquare["square94" + squarenum.ToString()];
-            square95 = theirSquare["square95" + squarenum.ToString()];
-            square96 = theirSquare["square96" + squarenum.ToString()];
-            square97 = theirSquare["square97" + squarenum.ToString()];
-            square98 = theirSquare["square98" + squarenum.ToString()];
-            square99 = theirSquare["square99" + squarenum.ToString()];
-            square100 = theirSquare["square100" + squarenum.ToString()];
-            square101 = theirSquare["square101" + squarenum.ToString()];
-            square102 = theirSquare["square102" + squarenum.ToString()];
-            square103 = theirSquare["square103" + squarenum.ToString()];
-            square104 = theirSquare["square104" + squarenum.ToString()];
-            square105 = theirSquare["square105" + squarenum.ToString()];
-            square106 = theirSquare["square106" + squarenum.ToString()];
-            square107 = theirSquare["square107" + squarenum.ToString()];
-            square108 = theirSquare["square108" + squarenum.ToString()];
-            square109 = theirSquare["square109" + squarenum.ToString()];
-            square110 = theirSquare["square110" + squarenum.ToString()];
-            square111 = theirSquare["square111" + squarenum.ToString()];
-            square112 = theirSquare["square112" + squarenum.ToString()];
-            square113 = theirSquare["square113" + squarenum.ToString()];
-            square114 = theirSquare["square114" + squarenum.ToString()];
-            square115 = theirSquare["square115" + squarenum.ToString()];
-            square116 = theirSquare["square116" + squarenum.ToString()];
-            square117 = theirSquare["square117" + squarenum.ToString()];
-            square118 = theirSquare["square118" + squarenum.ToString()];
-            square119 = theirSquare["square119" + squarenum.ToString()];
-            square120 = theirSquare["square120" + squarenum.ToString()];
-            square121 = theirSquare["square121" + squarenum.ToString()];
-            square122 = theirSquare["square122" + squarenum.ToString()];
-            square123 = theirSquare["square123" + squarenum.ToString()];
-            square124 = theirSquare["square124" + squarenum.ToString()];
-            square125 = theirSquare["square125" + squarenum.ToString()];
-            square126 = theirSquare["square126" + squarenum.ToString()];
+            Image theirImage = (Image)FindName("image" + squarenum.ToString());
+            square1 = theirSquare.GetValueOrDefault("square1", square1);
+            square2 = theirSquare.GetValueOrDefault("square2", square2);
+            square3 = theirSquare.GetValueOrDefault("square3", square3);
+            square4 = theirSquare.GetValueOrDefault("square4", square4);
+            square5 = theirSquare.GetValueOrDefault("square5", square5);
+            square6 = theirSquare.GetValueOrDefault("square6", square6);
+            square7 = theirSquare.GetValueOrDefault("square7", square7);
+            square8 = theirSquare.GetValueOrDefault("square8", square8);
+            square9 = theirSquare.GetValueOrDefault("square9", square9);
+            square10 = theirSquare.GetValueOrDefault("square10", square10);
+            square11 = theirSquare.GetValueOrDefault("square11", square11);
+            square12 = theirSquare.GetValueOrDefault("square12", square12);
+            square13 = theirSquare.GetValueOrDefault("square13", square13);
+            square14 = theirSquare.GetValueOrDefault("square14", square14);
+            square15 = theirSquare.GetValueOrDefault("square15", square15);
+            square16 = theirSquare.GetValueOrDefault("square16", square16);
+            square17 = theirSquare.GetValueOrDefault("square17", square17);
+            square18 = theirSquare.GetValueOrDefault("square18", square18);
+            square19 = theirSquare.GetValueOrDefault("square19", square19);
+            square20 = theirSquare.GetValueOrDefault("square20", square20);
+            square21 = theirSquare.GetValueOrDefault("square21", square21);
+            square22 = theirSquare.GetValueOrDefault("square22", square22);
+            square23 = theirSquare.GetValueOrDefault("square23", square23);
+            square24 = theirSquare.GetValueOrDefault("square24", square24);
+            square25 = theirSquare.GetValueOrDefault("square25", square25);
+            square26 = theirSquare.GetValueOrDefault("square26", square26);
+            square27 = theirSquare.GetValueOrDefault("square27", square27);
+            square28 = theirSquare.GetValueOrDefault("square28", square28);
+            square29 = theirSquare.GetValueOrDefault("square29", square29);
+            square30 = theirSquare.GetValueOrDefault("square30", square30);
+            square31 = theirSquare.GetValueOrDefault("square31", square31);
+            square32 = theirSquare.GetValueOrDefault("square32", square32);
+            square33 = theirSquare.GetValueOrDefault("square33", square33);
+            square34 = theirSquare.GetValueOrDefault("square34", square34);
+            square35 = theirSquare.GetValueOrDefault("square35", square35);
+            square36 = theirSquare.GetValueOrDefault("square36", square36);
+            square37 = theirSquare.GetValueOrDefault("square37", square37);
+            square38 = theirSquare.GetValueOrDefault("square38", square38);
+            square39 = theirSquare.GetValueOrDefault("square39", square39);
+            square40 = theirSquare.GetValueOrDefault("square40", square40);
+            square41 = theirSquare.GetValueOrDefault("square41", square41);
+            square42 = theirSquare.GetValueOrDefault("square42", square42);
+            square43 = theirSquare.GetValueOrDefault("square43", square43);
+            square44 = theirSquare.GetValueOrDefault("square44", square44);
+            square45 = theirSquare.GetValueOrDefault("square45", square45);
+            square46 = theirSquare.GetValueOrDefault("square46", square46);
+            square47 = theirSquare.GetValueOrDefault("square47", square47);
+            square48 = theirSquare.GetValueOrDefault("square48", square48);
+            square49 = theirSquare.GetValueOrDefault("square49", square49);
+            square50 = theirSquare.GetValueOrDefault("square50", square50);
+            square51 = theirSquare.GetValueOrDefault("square51", square51);
+            square52 = theirSquare.GetValueOrDefault("square52", square52);
+            square53 = theirSquare.GetValueOrDefault("square53", square53);
+            square54 = theirSquare.GetValueOrDefault("square54", square54);
+            square55 = theirSquare.GetValueOrDefault("square55", square55);
+            square56 = theirSquare.GetValueOrDefault("square56", square56);
+            square57 = theirSquare.GetValueOrDefault("square57", square57);
+            square58 = theirSquare.GetValueOrDefault("square58", square58);
+            square59 = theirSquare.GetValueOrDefault("square59", square59);
+            square60 = theirSquare.GetValueOrDefault("square60", square60);
+            square61 = theirSquare.GetValueOrDefault("square61", square61);
+            square62 = theirSquare.GetValueOrDefault("square62", square62);
+            square63 = theirSquare.GetValueOrDefault("square63", square63);
+            square64 = theirSquare.GetValueOrDefault("square64", square64);
+            square65 = theirSquare.GetValueOrDefault("square65", square65);
+            square66 = theirSquare.GetValueOrDefault("square66", square66);
+            square67 = theirSquare.GetValueOrDefault("square67", square67);
+            square68 = theirSquare.GetValueOrDefault("square68", square68);
+            square69 = theirSquare.GetValueOrDefault("square69", square69);
+            square70 = theirSquare.GetValueOrDefault("square70", square70);
+            square71 = theirSquare.GetValueOrDefault("square71", square71);
+            square72 = theirSquare.GetValueOrDefault("square72", square72);
+            square73 = theirSquare.GetValueOrDefault("square73", square73);
+            square74 = theirSquare.GetValueOrDefault("square74", square74);
+            square75 = theirSquare.GetValueOrDefault("square75", square75);
+            square76 = theirSquare.GetValueOrDefault("square76", square76);
+            square77 = theirSquare.GetValueOrDefault("square77", square77);
+            square78 = theirSquare.GetValueOrDefault("square78", square78);
+            square79 = theirSquare.GetValueOrDefault("square79", square79);
+            square80 = theirSquare.GetValueOrDefault("square80", square80);
+            square81 = theirSquare.GetValueOrDefault("square81", square81);
+            square82 = theirSquare.GetValueOrDefault("square82", square82);
+            square83 = theirSquare.GetValueOrDefault("square83", square83);
+            square84 = theirSquare.GetValueOrDefault("square84", square84);
+            square85 = theirSquare.GetValueOrDefault("square85", square85);
+            square86 = theirSquare.GetValueOrDefault("square86", square86);
+            square87 = theirSquare.GetValueOrDefault("square87", square87);
+            square88 = theirSquare.GetValueOrDefault("square88", square88);
+            square89 = theirSquare.GetValueOrDefault("square89", square89);
+            square90 = theirSquare.GetValueOrDefault("square90", square90);
+            square91 = theirSquare.GetValueOrDefault("square91", square91);
+            square92 = theirSquare.GetValueOrDefault("square92", square92);
+            square93 = theirSquare.GetValueOrDefault("square93", square93);
+            square94 = theirSquare.GetValueOrDefault("square94", square94);
+            square95 = theirSquare.GetValueOrDefault("square95", square95);
+            square96 = theirSquare.GetValueOrDefault("square96", square96);
+            square97 = theirSquare.GetValueOrDefault("square97", square97);
+            square98 = theirSquare.GetValueOrDefault("square98", square98);
+            square99 = theirSquare.GetValueOrDefault("square99", square99);
+            square100 = theirSquare.GetValueOrDefault("square100", square100);
+            square101 = theirSquare.GetValueOrDefault("square101", square101);
+            square102 = theirSquare.GetValueOrDefault("square102", square102);
+            square103 = theirSquare.GetValueOrDefault("square103", square103);
+            square104 = theirSquare.GetValueOrDefault("square104", square104);
+            square105 = theirSquare.GetValueOrDefault("square105", square105);
+            square106 = theirSquare.GetValueOrDefault("square106", square106);
+            square107 = theirSquare.GetValueOrDefault("square107", square107);
+            square108 = theirSquare.GetValueOrDefault("square108", square108);
+            square109 = theirSquare.GetValueOrDefault("square109", square109);
+            square110 = theirSquare.GetValueOrDefault("square110", square110);
+            square111 = theirSquare.GetValueOrDefault("square111", square111);
+            square112 = theirSquare.GetValueOrDefault("square112", square112);
+            square113 = theirSquare.GetValueOrDefault("square113", square113);
+            square114 = theirSquare.GetValueOrDefault("square114", square114);
+            square115 = theirSquare.GetValueOrDefault("square115", square115);
+            square116 = theirSquare.GetValueOrDefault("square116", square116);
+            square117 = theirSquare.GetValueOrDefault("square117", square117);
+            square118 = theirSquare.GetValueOrDefault("square118", square118);
+            square119 = theirSquare.GetValueOrDefault("square119", square119);
+            square120 = theirSquare.GetValueOrDefault("square120", square120);
+            square121 = theirSquare.GetValueOrDefault("square121", square121);
+            square122 = theirSquare.GetValueOrDefault("square122", square122);
+            square123 = theirSquare.GetValueOrDefault("square123", square123);
+            square124 = theirSquare.GetValueOrDefault("square124", square124);
+            square125 = theirSquare.GetValueOrDefault("square125", square125);
+            square126 = theirSquare.GetValueOrDefault("square126", square126);
 
             // Price table used when placing: Grass 1, Tree 100, Road 200, Hill 300, Water 5000,
             // Café 5000, Mall 8000, House 10000. Each is passed as a negative amount to
             // giveOutThisMuchCash.
             if (textBlock2.Text == "Water")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
-                square1 = "Water";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                 giveOutThisMuchCash(-5000);
 
             }
             if (textBlock2.Text == "Grass")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
-                square1 = "Grass";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                 giveOutThisMuchCash(-1);
 
             }
             if (textBlock2.Text == "Mall")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
-                square1 = "Mall";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                 giveOutThisMuchCash(-8000);
 
             }
             if (textBlock2.Text == "House")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
-                square1 = "House";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                 giveOutThisMuchCash(-10000);
 
             }
             if (textBlock2.Text == "Tree")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
-                square1 = "Tree";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                 giveOutThisMuchCash(-100);
 
             }
             if (textBlock2.Text == "Hill")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
-                square1 = "Hill";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                 giveOutThisMuchCash(-300);
             }
 
             if (textBlock2.Text == "Café")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
-                square1 = "Café";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                 giveOutThisMuchCash(-5000);
 
             }
             if (textBlock2.Text == "Road")
             {
-                image1.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
-                square1 = "Road";
+                theirImage.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                 giveOutThisMuchCash(-200);
 
             }

@@ -34,15 +34,13 @@ namespace Little_World
             person2_buildingtype = "";
             totall = "";
 
-            // The margin is a double turned into text and parsed as an Int32, so only whole-number
-            // margins count. A value such as 127.5 fails TryParse, which sets the result to 0, so
-            // the person is treated as being in the first row.
+            // The margin is a double cut to a whole number, so a value such as 127.5 counts as 127
+            // and the person stays in its own row.
             p1top = person2.Margin.Top.ToString();
-            Int32.TryParse(p1top, out p1topi);
-            // Same rule as the top margin: a fractional Margin.Left fails to parse and becomes 0,
-            // which lands in the first column.
+            p1topi = (int)person2.Margin.Top;
+            // Same rule as the top margin: a fractional Margin.Left stays in its own column.
             p1left = person2.Margin.Left.ToString();
-            Int32.TryParse(p1left, out p1lefti);
+            p1lefti = (int)person2.Margin.Left;
             // Subtracting 15 and 27 before dividing puts the tile edges at Margin.Left 65, 115,
             // 165 and so on, and at Margin.Top 77, 127, 177 and so on.
             p1lefti -= 15;

@@ -494,12 +494,12 @@ namespace Little_World
 
 
         /// <summary>
-        /// Unlike the squares above, this one runs on MouseEnter, when the pointer comes onto the
-        /// image, rather than when the button is released. It writes keys "s41" and "41".
+        /// Like the squares above, this one runs when the finger lifts (the page hooks it to
+        /// MouseLeftButtonUp), not when a finger passes over it. It writes keys "s41" and "41".
         /// </summary>
         private void image41_MouseEnter(object sender, MouseEventArgs e)
         {
-            // Because of the equality check, moving onto this square again with the same tile
+            // Because of the equality check, tapping this square again with the same tile
             // selected neither charges nor saves.
             if (textBlock2.Text != square41)
             {
@@ -556,12 +556,12 @@ namespace Little_World
         
 
         /// <summary>
-        /// This handler also runs on MouseEnter rather than on button release. It writes keys "s42"
+        /// This handler also runs when the finger lifts, not on MouseEnter. It writes keys "s42"
         /// and "42".
         /// </summary>
         private void image42_MouseEnter(object sender, MouseEventArgs e)
         {
-            // Entering the square again with the same tile selected is ignored.
+            // Tapping the square again with the same tile selected is ignored.
             if (textBlock2.Text != square42)
             {
                 switch (textBlock2.Text)
@@ -617,12 +617,12 @@ namespace Little_World
         
 
         /// <summary>
-        /// This handler also runs on MouseEnter rather than on button release. It writes keys "s43"
+        /// This handler also runs when the finger lifts, not on MouseEnter. It writes keys "s43"
         /// and "43".
         /// </summary>
         private void image43_MouseEnter(object sender, MouseEventArgs e)
         {
-            // Entering the square again with the same tile selected is ignored.
+            // Tapping the square again with the same tile selected is ignored.
             if (textBlock2.Text != square43)
             {
                 switch (textBlock2.Text)

@@ -32,13 +32,11 @@ namespace Little_World
             total = 0;
             person3_buildingtype = "";
             totall = "";
-            // The double margin goes through its string form into an int. A whole value such as
-            // 127 parses. A fractional one such as 127.5 fails TryParse, which leaves p1topi at 0,
-            // so the person is then counted as being in row 1.
-            p1top = person3.Margin.Top.ToString(); int.TryParse(p1top, out p1topi);
-            // Same conversion for the left margin. A fractional value leaves p1lefti at 0, which
-            // lands in column 1.
-            p1left = person3.Margin.Left.ToString(); int.TryParse(p1left, out p1lefti);
+            // The double margin is cut to an int. A whole value such as 127 stays 127, and a
+            // fractional one such as 127.5 also gives 127, so the person stays in its own row.
+            p1top = person3.Margin.Top.ToString(); p1topi = (int)person3.Margin.Top;
+            // Same conversion for the left margin.
+            p1left = person3.Margin.Left.ToString(); p1lefti = (int)person3.Margin.Left;
             // These offsets move the origin, so a margin of 15 on the left and 27 on the top is
             // the start of the first column and the first row.
             p1lefti = p1lefti - 15;
@@ -75,8 +73,7 @@ namespace Little_World
             // below. A total outside 1 to 126 matches no block, so person3_buildingtype stays
             // empty and nothing further happens.
             totall = String.Format("square{0}", total);
-            // Row 1, column 1: Margin.Left -34 to 64, Margin.Top -22 to 76. A fractional left or
-            // top margin is counted toward this column or row.
+            // Row 1, column 1: Margin.Left -34 to 64, Margin.Top -22 to 76.
             if (totall == "square1")
             {
                 // Only these eight tile names are copied. Any other value in the square's field,

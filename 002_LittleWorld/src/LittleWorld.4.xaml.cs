@@ -35,16 +35,12 @@ namespace Little_World
             totall = "";
 
                     p1top = person4.Margin.Top.ToString();
-            // int.TryParse accepts only a whole-number string. A margin with a fractional part,
-            // such as 77.5 written with the current culture's decimal separator, fails to parse,
-            // and so does one beyond the int range. Either way p1topi is set to 0. That 0 then
-            // falls in row 0 below, because (0 - 27) / 50 truncates to 0.
-            int.TryParse(p1top, out p1topi);
+            // The margin is cut to a whole number, so one with a fractional part, such as 77.5,
+            // counts as 77 and stays in its own row.
+            p1topi = (int)person4.Margin.Top;
             p1left = person4.Margin.Left.ToString();
-            // The same parse rule applies to the left margin: a failed parse leaves p1lefti at 0,
-            // which becomes column 1 after the division and the + 1 below. If both margins fail to
-            // parse, total comes out as 1 and the character is read as standing on square 1.
-            int.TryParse(p1left, out p1lefti);
+            // The same rule applies to the left margin.
+            p1lefti = (int)person4.Margin.Left;
 
             // With these two offsets, column boundaries fall at Left 65, 115, 165 and so on, and
             // row boundaries fall at Top 77, 127, 177 and so on. Changing either value shifts

@@ -38,15 +38,12 @@ namespace Little_World
 
             totall = "";
                         
-            // Margin.Top is a double and goes through ToString and int.TryParse, so only a whole
-            // value parses. 127 gives 127, but 127.5 prints with a decimal separator, TryParse
-            // fails and writes 0, and the figure is then located as if its top margin were 0,
-            // which is row 0. The left margin works the same way, and 0 there lands in column 1.
-            // So fractional margins on both sides count as square 1.
+            // Margin.Top is a double and is cut to a whole number, so 127 and 127.5 both give 127
+            // and a fractional margin stays in its own row. The left margin works the same way.
             p1top = person1.Margin.Top.ToString();
-            int.TryParse(p1top, out p1topi);
+            p1topi = (int)person1.Margin.Top;
             p1left = person1.Margin.Left.ToString();
-            int.TryParse(p1left, out p1lefti);
+            p1lefti = (int)person1.Margin.Left;
 
             // These offsets make the point left 15, top 27 the top-left corner of square 1. Every
             // further 50 units across or down moves one square.
@@ -107,9 +104,7 @@ namespace Little_World
             // square N's type must be kept in the field named squareN.
             totall = "square" + total;
             #region square1
-            // Square 1 is row 0, column 1: whole-number margins left -34 to 64 and top -22 to 76
-            // land here. This range also holds the fractional margins that fail to parse on both
-            // sides.
+            // Square 1 is row 0, column 1: margins left -34 to 64 and top -22 to 76 land here.
             if (totall == "square1")
             {
 

@@ -31,7 +31,7 @@ namespace Little_World
             // Every per-person key is "Person" + number + field. For personNum 3 this gives
             // "Person3Name", "Person3SquareCount" and the file "Person3.png".
             String name = "person " + personNum.ToString();
-            userSettings.TryGetValue("Person" + personNum.ToString() + "Name", out name);
+            if (!userSettings.TryGetValue("Person" + personNum.ToString() + "Name", out name)) name = "person " + personNum.ToString();
             PageTitle.Text = name;
 
 
@@ -50,7 +50,7 @@ namespace Little_World
 
             userSettings = IsolatedStorageSettings.ApplicationSettings;
             String name = "person " + personNum.ToString();
-            userSettings.TryGetValue("Person" + personNum.ToString() + "Name", out name);
+            if (!userSettings.TryGetValue("Person" + personNum.ToString() + "Name", out name)) name = "person " + personNum.ToString();
             PageTitle.Text = name;
 
 
@@ -245,7 +245,7 @@ namespace Little_World
             try
             {
                 var userSettings = IsolatedStorageSettings.ApplicationSettings;
-                userSettings.TryGetValue("Person" + personNum.ToString() + "Name", out name);
+                if (!userSettings.TryGetValue("Person" + personNum.ToString() + "Name", out name)) name = "person " + personNum.ToString();
                 textBox1.Text = name;
             }
             catch
@@ -292,7 +292,7 @@ namespace Little_World
             {
                 var userSettingsT = IsolatedStorageSettings.ApplicationSettings;
                 String nametemp = "person " + personNum.ToString();
-                userSettingsT.TryGetValue("Person" + personNum.ToString() + "Name", out nametemp);
+                if (!userSettingsT.TryGetValue("Person" + personNum.ToString() + "Name", out nametemp)) nametemp = "person " + personNum.ToString();
                 PageTitle.Text = nametemp;
             }
             catch

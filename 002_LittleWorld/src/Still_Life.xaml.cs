@@ -39,16 +39,13 @@ namespace Little_World
             // member reset above is overwritten before it is read.
             person5_buildingtype = "";
             totall = "";
-            // Margin.Top is a double. A whole value such as 177 formats as plain digits, so
-            // int.TryParse accepts it. A fractional value such as 177.5 formats with a decimal
-            // separator, so TryParse fails and writes 0. The person is then treated as being in
-            // row 0. For this lookup to be right, the margins must hold whole numbers.
+            // Margin.Top is a double and is cut to a whole number: 177 stays 177, and a fractional
+            // value such as 177.5 also gives 177, so the person stays in its own row.
             p1top = person5.Margin.Top.ToString();
-            int.TryParse(p1top, out p1topi);
-            // The same rule applies to Left. A fractional Left makes TryParse write 0, and after
-            // the offset below that puts the person in column 1.
+            p1topi = (int)person5.Margin.Top;
+            // The same rule applies to Left.
             p1left = person5.Margin.Left.ToString();
-            int.TryParse(p1left, out p1lefti);
+            p1lefti = (int)person5.Margin.Left;
             // The offsets 15 and 27 are the margins at which the person sits at the start of
             // square 1's range. From there, every 50 units of margin is one square. Left 15 and
             // Top 27 give offsets 0 and 0.
