@@ -37,10 +37,10 @@ namespace Little_World
             // The margin is a double cut to a whole number, so a value such as 127.5 counts as 127
             // and the person stays in its own row.
             p1top = person2.Margin.Top.ToString();
-            p1topi = (int)person2.Margin.Top;
+            p1topi = (int)double.Parse(p1top);
             // Same rule as the top margin: a fractional Margin.Left stays in its own column.
             p1left = person2.Margin.Left.ToString();
-            p1lefti = (int)person2.Margin.Left;
+            p1lefti = (int)double.Parse(p1left);
             // Subtracting 15 and 27 before dividing puts the tile edges at Margin.Left 65, 115,
             // 165 and so on, and at Margin.Top 77, 127, 177 and so on.
             p1lefti -= 15;

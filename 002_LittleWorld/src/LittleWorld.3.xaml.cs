@@ -34,9 +34,9 @@ namespace Little_World
             totall = "";
             // The double margin is cut to an int. A whole value such as 127 stays 127, and a
             // fractional one such as 127.5 also gives 127, so the person stays in its own row.
-            p1top = person3.Margin.Top.ToString(); p1topi = (int)person3.Margin.Top;
+            p1top = person3.Margin.Top.ToString(); p1topi = (int)double.Parse(p1top);
             // Same conversion for the left margin.
-            p1left = person3.Margin.Left.ToString(); p1lefti = (int)person3.Margin.Left;
+            p1left = person3.Margin.Left.ToString(); p1lefti = (int)double.Parse(p1left);
             // These offsets move the origin, so a margin of 15 on the left and 27 on the top is
             // the start of the first column and the first row.
             p1lefti = p1lefti - 15;

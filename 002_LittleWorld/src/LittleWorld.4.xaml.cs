@@ -37,10 +37,10 @@ namespace Little_World
                     p1top = person4.Margin.Top.ToString();
             // The margin is cut to a whole number, so one with a fractional part, such as 77.5,
             // counts as 77 and stays in its own row.
-            p1topi = (int)person4.Margin.Top;
+            p1topi = (int)double.Parse(p1top);
             p1left = person4.Margin.Left.ToString();
             // The same rule applies to the left margin.
-            p1lefti = (int)person4.Margin.Left;
+            p1lefti = (int)double.Parse(p1left);
 
             // With these two offsets, column boundaries fall at Left 65, 115, 165 and so on, and
             // row boundaries fall at Top 77, 127, 177 and so on. Changing either value shifts

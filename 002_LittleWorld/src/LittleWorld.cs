@@ -41,9 +41,9 @@ namespace Little_World
             // Margin.Top is a double and is cut to a whole number, so 127 and 127.5 both give 127
             // and a fractional margin stays in its own row. The left margin works the same way.
             p1top = person1.Margin.Top.ToString();
-            p1topi = (int)person1.Margin.Top;
+            p1topi = (int)double.Parse(p1top);
             p1left = person1.Margin.Left.ToString();
-            p1lefti = (int)person1.Margin.Left;
+            p1lefti = (int)double.Parse(p1left);
 
             // These offsets make the point left 15, top 27 the top-left corner of square 1. Every
             // further 50 units across or down moves one square.

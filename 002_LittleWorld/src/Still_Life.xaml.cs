@@ -42,10 +42,10 @@ namespace Little_World
             // Margin.Top is a double and is cut to a whole number: 177 stays 177, and a fractional
             // value such as 177.5 also gives 177, so the person stays in its own row.
             p1top = person5.Margin.Top.ToString();
-            p1topi = (int)person5.Margin.Top;
+            p1topi = (int)double.Parse(p1top);
             // The same rule applies to Left.
             p1left = person5.Margin.Left.ToString();
-            p1lefti = (int)person5.Margin.Left;
+            p1lefti = (int)double.Parse(p1left);
             // The offsets 15 and 27 are the margins at which the person sits at the start of
             // square 1's range. From there, every 50 units of margin is one square. Left 15 and
             // Top 27 give offsets 0 and 0.
