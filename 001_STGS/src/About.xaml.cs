@@ -30,23 +30,23 @@ namespace STGS
         {
             // Unlike the other handlers, this one is wired to MouseLeftButtonUp in XAML. It opens
             // the same site as hyperlinkButton2.
-            WebBrowserTask reportTask = new WebBrowserTask();
-            reportTask.URL = "http://tortania.example";
-            reportTask.Show();
+            WebBrowserTask webBrowserTask = new WebBrowserTask();
+            webBrowserTask.URL = "http://tortania.example";
+            webBrowserTask.Show();
         }
 
         private void hyperlinkButton2_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            WebBrowserTask reportTask = new WebBrowserTask();
-            reportTask.URL = "http://tortania.example";
-            reportTask.Show();
+            WebBrowserTask webBrowserTask = new WebBrowserTask();
+            webBrowserTask.URL = "http://tortania.example";
+            webBrowserTask.Show();
         }
 
         private void hyperlinkButton1_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
-            WebBrowserTask reportTask = new WebBrowserTask();
-            reportTask.URL = "http://glyphish.com";
-            reportTask.Show();
+            WebBrowserTask webBrowserTask = new WebBrowserTask();
+            webBrowserTask.URL = "http://glyphish.com";
+            webBrowserTask.Show();
         }
     }
 }
