@@ -48,39 +48,39 @@ namespace Little_World
                         // the type it replaces. Painting a square House and then Grass costs 10000
                         // + 1 = 10001 in all, and painting it House again afterwards costs another
                         // 10000.
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square73 = "Grass";
                         // At 1, Grass is the cheapest of the eight types.
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square73 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square73 = "House";
                         // At 10000, House is the most expensive of the eight types.
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square73 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square73 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     // The picture path is built from the same name, so the file in /Images must
@@ -88,13 +88,13 @@ namespace Little_World
                     case "Café":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square73 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image73.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square73 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -132,49 +132,49 @@ namespace Little_World
                     case "Water":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square74 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square74 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square74 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square74 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square74 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square74 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square74 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image74.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square74 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -201,49 +201,49 @@ namespace Little_World
                     case "Water":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square75 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square75 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square75 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square75 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square75 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square75 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square75 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image75.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square75 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -270,49 +270,49 @@ namespace Little_World
                     case "Water":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square76 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square76 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square76 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square76 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square76 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square76 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square76 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image76.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square76 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -339,49 +339,49 @@ namespace Little_World
                     case "Water":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square77 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square77 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square77 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square77 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square77 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square77 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square77 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image77.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square77 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -408,49 +408,49 @@ namespace Little_World
                     case "Water":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square78 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square78 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square78 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square78 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square78 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square78 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square78 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image78.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square78 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -477,49 +477,49 @@ namespace Little_World
                     case "Water":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square79 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Grass":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square79 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square79 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square79 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square79 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square79 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square79 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image79.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square79 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -546,49 +546,49 @@ namespace Little_World
                     case "Water":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square80 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square80 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square80 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square80 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square80 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square80 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square80 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image80.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square80 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -615,49 +615,49 @@ namespace Little_World
                     case "Water":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square81 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square81 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square81 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square81 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square81 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square81 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square81 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image81.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square81 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
@@ -684,49 +684,49 @@ namespace Little_World
                     case "Water":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Water.png"));
                         square82 = "Water";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
                         
                         break;
                     case "Grass":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Grass.png"));
                         square82 = "Grass";
-                        giveOutThisMuchCash(Convert.ToDouble(-1));
+                        giveOutThisMuchCash(-1);
 
                         break;
                     case "Mall":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Mall.png"));
                         square82 = "Mall";
-                        giveOutThisMuchCash(Convert.ToDouble(-8000));
+                        giveOutThisMuchCash(-8000);
 
                         break;
                     case "House":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/House.png"));
                         square82 = "House";
-                        giveOutThisMuchCash(Convert.ToDouble(-10000));
+                        giveOutThisMuchCash(-10000);
 
                         break;
                     case "Tree":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Tree.png"));
                         square82 = "Tree";
-                        giveOutThisMuchCash(Convert.ToDouble(-100));
+                        giveOutThisMuchCash(-100);
 
                         break;
                     case "Hill":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Hill.png"));
                         square82 = "Hill";
-                        giveOutThisMuchCash(Convert.ToDouble(-300));
+                        giveOutThisMuchCash(-300);
 
                         break;
                     case "Café":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Café.png"));
                         square82 = "Café";
-                        giveOutThisMuchCash(Convert.ToDouble(-5000));
+                        giveOutThisMuchCash(-5000);
 
                         break;
                     case "Road":
                         image82.SetValue(Image.SourceProperty, imgs.ConvertFromString("/Images/Road.png"));
                         square82 = "Road";
-                        giveOutThisMuchCash(Convert.ToDouble(-200));
+                        giveOutThisMuchCash(-200);
 
                         break;
 
