@@ -1132,10 +1132,9 @@ namespace Little_World
                     settings29.TryGetValue<double>("ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser", out checker);
                     if (checker != 200000)
                     {
-                        double libra = 200000.00;
-                        var libra4 = IsolatedStorageSettings.ApplicationSettings;
-                        libra4["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = libra;
-                        libra4.Save();
+                        var bankSettings = IsolatedStorageSettings.ApplicationSettings;
+                        bankSettings["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = BankValue;
+                        bankSettings.Save();
                     }
                     var settings30 = IsolatedStorageSettings.ApplicationSettings;
                     // Second identical check and rewrite.
@@ -1143,10 +1142,9 @@ namespace Little_World
                     settings30.TryGetValue<double>("ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser", out checker2);
                     if (checker2 != 200000)
                     {
-                        double libra = 200000.00;
-                        var libra4 = IsolatedStorageSettings.ApplicationSettings;
-                        libra4["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = libra;
-                        libra4.Save();
+                        var bankSettings = IsolatedStorageSettings.ApplicationSettings;
+                        bankSettings["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = BankValue;
+                        bankSettings.Save();
                     }
                     var settings31 = IsolatedStorageSettings.ApplicationSettings;
                     double checker3 = 0.00;
@@ -1155,10 +1153,9 @@ namespace Little_World
                     settings30.TryGetValue<double>("ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser", out checker3);
                     if (checker3 != 200000)
                     {
-                        double libra = 200000.00;
-                        var libra4 = IsolatedStorageSettings.ApplicationSettings;
-                        libra4["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = libra;
-                        libra4.Save();
+                        var bankSettings = IsolatedStorageSettings.ApplicationSettings;
+                        bankSettings["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = BankValue;
+                        bankSettings.Save();
                     }
 
                     var settings32 = IsolatedStorageSettings.ApplicationSettings;
