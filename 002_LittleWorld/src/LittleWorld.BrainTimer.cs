@@ -9,14 +9,14 @@ namespace Little_World
 {
     public partial class LittleWorld : PhoneApplicationPage
     {
-       private void person1BrainTimer_Tick(object sender, EventArgs args)
+       private void brainTimer_Tick(object sender, EventArgs args)
         {
             // Only the first four entries count as a step, so each person moves with odd 4 in 12,
             // one tick in three on average. Every other entry means staying put, and adding more
             // of them lowers that chance further.
-            string[] persontemperature = new string[] { "Down", "Up", "Left", "Right", "Remain", "Stay", "Don't move", "Freeze", "Remain stationary", "Freeze!", "Don't move!", "Stay, Fido!" };
+            string[] personMoves = new string[] { "Down", "Up", "Left", "Right", "Remain", "Stay", "Don't move", "Freeze", "Remain stationary", "Freeze!", "Don't move!", "Stay, Fido!" };
             Random rndtemp = new Random();
-            string firstperson = persontemperature[rndtemp.Next(persontemperature.Length)];
+            string firstperson = personMoves[rndtemp.Next(personMoves.Length)];
             // Stats rise as soon as a direction is drawn, before the border check below. A person
             // pushed back from an edge on this tick still gets hungrier, thirstier and more
             // awesome, even though the drawn direction is never used.
@@ -164,7 +164,7 @@ namespace Little_World
 
                 // All five people share one Random and draw one after another in the same tick, so
                 // their choices are independent but come from one sequence.
-                string secondperson = persontemperature[rndtemp.Next(persontemperature.Length)];
+                string secondperson = personMoves[rndtemp.Next(personMoves.Length)];
                 if ((secondperson == "Up") || (secondperson == "Down") || (secondperson == "Left") || (secondperson == "Right"))
                 {
                     IsolatedStorageSettings hungersetting = IsolatedStorageSettings.ApplicationSettings;
@@ -297,7 +297,7 @@ namespace Little_World
 
                 // The third draw is taken after persons 1 and 2 have already moved. Each person's
                 // border check sees only its own margin.
-                string thirdperson = persontemperature[rndtemp.Next(persontemperature.Length)];
+                string thirdperson = personMoves[rndtemp.Next(personMoves.Length)];
                 if ((thirdperson == "Up") || (thirdperson == "Down") || (thirdperson == "Left") || (thirdperson == "Right"))
                 {
                     IsolatedStorageSettings hungersetting = IsolatedStorageSettings.ApplicationSettings;
@@ -418,7 +418,7 @@ namespace Little_World
                 }
                 // Person 4 follows the same pattern: the stats rise when a direction is drawn, and
                 // the square count rises only on a free step.
-                string fourthperson = persontemperature[rndtemp.Next(persontemperature.Length)];
+                string fourthperson = personMoves[rndtemp.Next(personMoves.Length)];
                 if ((fourthperson == "Up") || (fourthperson == "Down") || (fourthperson == "Left") || (fourthperson == "Right"))
                 {
                     IsolatedStorageSettings hungersetting = IsolatedStorageSettings.ApplicationSettings;
@@ -545,7 +545,7 @@ namespace Little_World
 
                 // The fifth draw uses the last value of this tick's shared sequence, so all five
                 // people have moved or stayed before the tick ends.
-                string fifthperson = persontemperature[rndtemp.Next(persontemperature.Length)];
+                string fifthperson = personMoves[rndtemp.Next(personMoves.Length)];
                 if ((fifthperson == "Up") || (fifthperson == "Down") || (fifthperson == "Left") || (fifthperson == "Right"))
                 {
                     IsolatedStorageSettings hungersetting = IsolatedStorageSettings.ApplicationSettings;

@@ -21,12 +21,12 @@ namespace Little_World
             IsolatedStorageSettings isoSettings = IsolatedStorageSettings.ApplicationSettings;
             // Stays false when the setting has never been written, because TryGetValue leaves the
             // default when the key is missing.
-            bool userProtoype = false;
-            isoSettings.TryGetValue<bool>("UserHasUnlimitedMoney", out userProtoype);
+            bool userHasUnlimitedMoney = false;
+            isoSettings.TryGetValue<bool>("UserHasUnlimitedMoney", out userHasUnlimitedMoney);
             // With the unlimited-money setting on, the label is reset to a fixed 100000 on every
             // refresh and nothing is saved. Spending therefore never shows while this setting is
             // on.
-            if (userProtoype == true)
+            if (userHasUnlimitedMoney == true)
             {
 
                 textBlock3.Text = "Money: $" + "100000";
@@ -35,14 +35,14 @@ namespace Little_World
             {
                 // Starts at 0 so a label that does not parse stores a balance of 0 instead of
                 // throwing.
-                double mr = 0;
+                double moneyAmount = 0;
                 // The label must begin with exactly "Money: $" followed by a number. Any other
                 // text around the number makes the parse fail, and 0 is saved.
-                double.TryParse(textBlock3.Text.Replace("Money: $", ""), out mr);
+                double.TryParse(textBlock3.Text.Replace("Money: $", ""), out moneyAmount);
                 IsolatedStorageSettings s = IsolatedStorageSettings.ApplicationSettings;
                 // The balance is saved under this key as a double. Code that reads the balance
                 // back has to use the same key and type.
-                s["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = mr;
+                s["ThisIsTheFederalReserveBankOfPlayMoneyForTheFatAndStupidUser"] = moneyAmount;
                 // Save is called straight away so the balance is on disk even if the app is closed
                 // before the page is left.
                 s.Save();

@@ -58,14 +58,14 @@ namespace Little_World
             if (total == 42)
             {
                 var settings = IsolatedStorageSettings.ApplicationSettings;
-                long p13;
-                // When the key is missing, TryGetValue leaves p13 at 0, so the first bonus stores
-                // 1000.
-                settings.TryGetValue("Person3Awesomeness", out p13);
-                p13 = p13 + 1000;
+                long person3awesomeness;
+                // When the key is missing, TryGetValue leaves person3awesomeness at 0, so the first
+                // bonus stores 1000.
+                settings.TryGetValue("Person3Awesomeness", out person3awesomeness);
+                person3awesomeness = person3awesomeness + 1000;
                 // Written back as a long, so a later TryGetValue of type long on this key reads
                 // the same type.
-                settings["Person3Awesomeness"] = p13;
+                settings["Person3Awesomeness"] = person3awesomeness;
                 // Save writes the changed settings to isolated storage straight away.
                 settings.Save();
             }

@@ -42,7 +42,7 @@ namespace Little_World
         int p1topi, p1lefti, left, top, total;
         string person1_buildingtype, person2_buildingtype, person3_buildingtype, person4_buildingtype, person5_buildingtype;
         BitmapImage bi;
-        DispatcherTimer person1BrainTimer;
+        DispatcherTimer brainTimer;
         #endregion
         #region NewUser methods
 

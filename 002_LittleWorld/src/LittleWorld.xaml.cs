@@ -22,10 +22,10 @@ namespace Little_World
         {
             InitializeComponent();
             IsolatedStorageSettings.ApplicationSettings.TryGetValue<bool>("UserHasUnlimitedMoney", out unlimitedMoney);
-            person1BrainTimer = new DispatcherTimer();
-            person1BrainTimer.Interval = TimeSpan.FromSeconds(1);
-            person1BrainTimer.Tick += person1BrainTimer_Tick;
-            person1BrainTimer.Start();
+            brainTimer = new DispatcherTimer();
+            brainTimer.Interval = TimeSpan.FromSeconds(1);
+            brainTimer.Tick += brainTimer_Tick;
+            brainTimer.Start();
             textBlock4.Loaded += textBlock4_Loaded_1;
             StopTheCrashesAlreadyExclamationPoint();
         }

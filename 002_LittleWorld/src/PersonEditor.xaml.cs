@@ -65,9 +65,9 @@ namespace Little_World
             userSettings = IsolatedStorageSettings.ApplicationSettings;
             // Hunger, Thirst and Awesomeness are read as long. The stored values must be boxed
             // longs, because a stored int will not unbox to long and the read throws.
-            long Health = 0;
-            userSettings.TryGetValue("Person" + personNum.ToString() + "Hunger", out Health);
-            slider1.Value = Health;
+            long Hunger = 0;
+            userSettings.TryGetValue("Person" + personNum.ToString() + "Hunger", out Hunger);
+            slider1.Value = Hunger;
 
             userSettings = IsolatedStorageSettings.ApplicationSettings;
             long Thirst = 0;
@@ -272,9 +272,9 @@ namespace Little_World
             textBlock4.Text = squarecount;
 
             userSettings = IsolatedStorageSettings.ApplicationSettings;
-            long Health = 0;
-            userSettings.TryGetValue("Person" + personNum.ToString() + "Hunger", out Health);
-            slider1.Value = Health;
+            long Hunger = 0;
+            userSettings.TryGetValue("Person" + personNum.ToString() + "Hunger", out Hunger);
+            slider1.Value = Hunger;
 
             userSettings = IsolatedStorageSettings.ApplicationSettings;
             long Thirst = 0;
